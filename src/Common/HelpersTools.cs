@@ -34,14 +34,7 @@ namespace Entities.Common
         /// <returns></returns>
         public static bool IsNull(Entity entity)
         {
-            bool f = true;
-            if (entity == null)
-            {
-                f = true;
-            }
-            else { f = false; }
-
-            return f;
+            return entity == null;
         }
     }
 }
